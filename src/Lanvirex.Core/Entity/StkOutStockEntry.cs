@@ -1,0 +1,139 @@
+using Admin.NET.Core;
+using Lanvirex.Core.Enum;
+using SqlSugar;
+
+namespace Lanvirex.Core.Entity;
+
+/// <summary>
+/// 出库单明细
+/// </summary>
+[SugarTable(null, "出库单明细")]
+[SugarIndex("index_{table}_SBSI", nameof(StkOutStockEntry.SrcBillKey), OrderByType.Asc, nameof(StkOutStockEntry.SrcBillId), OrderByType.Asc, false)]
+[SugarIndex("index_{table}_SB", nameof(StkOutStockEntry.SrcBillNo), OrderByType.Asc, false)]
+[SugarIndex("index_{table}_ST", nameof(StkOutStockEntry.SrcTaskId), OrderByType.Asc, false)]
+public class StkOutStockEntry : EsEntryEntityBase
+{
+    [SugarColumn(ColumnDescription = "物料Id")]
+    public long MaterialId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(MaterialId))]
+    [MaterialSerializeFields]
+    public BdMaterial? Material { get; set; }
+
+    [SugarColumn(ColumnDescription = "批号", Length = 100)]
+    public string? BatchNo { get; set; }
+
+    [Navigate(NavigateType.Dynamic, "[{m:\"BatchNo\",c:\"BatchNo\"},{m:\"MaterialId\",c:\"MaterialId\"}]")]
+    [CustomSerializeFields(false, propNames: [nameof(BdBatchFile.Id), nameof(BdBatchFile.BatchNo)])]
+    public BdBatchFile? BatchFile { get; set; }
+
+    [SugarColumn(ColumnDescription = "生产日期")]
+    public DateTime? ProduceDate { get; set; }
+
+    [SugarColumn(ColumnDescription = "有效期至")]
+    public DateTime? ExpiryDate { get; set; }
+
+    [SugarColumn(ColumnDescription = "拣货库区Id")]
+    public long? SrcWhAreaId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(SrcWhAreaId))]
+    [CustomSerializeFields()]
+    public BdWhArea? SrcWhArea { get; set; }
+
+    [SugarColumn(ColumnDescription = "拣货库位Id")]
+    public long? SrcWhLocId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(SrcWhLocId))]
+    [CustomSerializeFields()]
+    public BdWhLoc? SrcWhLoc { get; set; }
+
+    [SugarColumn(ColumnDescription = "发运库区Id")]
+    public long DestWhAreaId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(DestWhAreaId))]
+    [CustomSerializeFields()]
+    public BdWhArea? DestWhArea { get; set; }
+
+    [SugarColumn(ColumnDescription = "发运库位Id")]
+    public long DestWhLocId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(DestWhLocId))]
+    [CustomSerializeFields()]
+    public BdWhLoc? DestWhLoc { get; set; }
+
+    [SugarColumn(ColumnDescription = "数量")]
+    public decimal Qty { get; set; }
+
+    [SugarColumn(ColumnDescription = "退货数量")]
+    public decimal ReturnQty { get; set; }
+
+    [SugarColumn(ColumnDescription = "单位Id")]
+    public long UnitId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(UnitId))]
+    [CustomSerializeFields()]
+    public BdUnit? Unit { get; set; }
+
+    [SugarColumn(ColumnDescription = "容器Id")]
+    public long? ContainerId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(ContainerId))]
+    [CustomSerializeFields(false, ["Id", nameof(BdContainer.Number)])]
+    public BdContainer? Container { get; set; }
+
+    [SugarColumn(ColumnDescription = "货主Id")]
+    public long OwnerId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(OwnerId))]
+    [CustomSerializeFields()]
+    public BdOwner? Owner { get; set; }
+
+    [SugarColumn(ColumnDescription = "辅助属性值Id")]
+    public long? AuxPropValueId { get; set; }
+
+    [Navigate(NavigateType.OneToOne, nameof(AuxPropValueId))]
+    [CustomSerializeFields(true, ["StorageValue"])]
+    public BdAuxPropValue? AuxPropValue { get; set; }
+
+    [SugarColumn(ColumnDescription = "毛重")]
+    public decimal GrossWeight { get; set; }
+
+    [SugarColumn(ColumnDescription = "包装体积")]
+    public decimal PackingVolume { get; set; }
+
+    [SugarColumn(ColumnDescription = "箱数")]
+    public decimal PackingQty { get; set; }
+
+    [SugarColumn(ColumnDescription = "含税单价")]
+    public decimal Price { get; set; }
+
+    [SugarColumn(ColumnDescription = "含税金额")]
+    public decimal TotalPrice { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源单据标识", Length = 200)]
+    public string? SrcBillKey { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源单据编号", Length = 80)]
+    public string? SrcBillNo { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源单据分录序号")]
+    public int? SrcBillEntrySeq { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源单据Id")]
+    public long? SrcBillId { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源单据分录Id")]
+    public long? SrcBillEntryId { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源任务Id")]
+    public long? SrcTaskId { get; set; }
+
+    [SugarColumn(ColumnDescription = "来源任务明细Id")]
+    public long? SrcTaskEntryId { get; set; }
+
+    [SugarColumn(ColumnDescription = "明细备注", Length = 255)]
+    public string? EntryMemo { get; set; }
+
+    [Navigate(NavigateType.OneToMany, nameof(StkOutStockBarcodeEntry.RelEntryId))]
+    public List<StkOutStockBarcodeEntry>? BarcodeEntries { get; set; }
+}
