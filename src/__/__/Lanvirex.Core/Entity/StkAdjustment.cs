@@ -6,7 +6,6 @@ using Lanvirex.Core.Enum;
 using SqlSugar;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using static Lanvirex.Core.Enum.DefineEnum;
 
 namespace Lanvirex.Core.Entity;
 

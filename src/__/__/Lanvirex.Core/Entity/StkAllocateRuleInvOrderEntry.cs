@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using SqlSugar;
 using System.ComponentModel.DataAnnotations;
-using static Lanvirex.Core.Enum.DefineEnum;
 
 namespace Lanvirex.Core.Entity;
 

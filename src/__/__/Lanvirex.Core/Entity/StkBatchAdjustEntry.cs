@@ -5,7 +5,6 @@ using Newtonsoft.Json.Converters;
 using SqlSugar;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using static Lanvirex.Core.Enum.DefineEnum;
 
 namespace Lanvirex.Core.Entity;
 

@@ -5,7 +5,6 @@ using Newtonsoft.Json.Converters;
 using Lanvirex.Core.Enum;
 using SqlSugar;
 using System.ComponentModel.DataAnnotations;
-using static Lanvirex.Core.Enum.DefineEnum;
 
 namespace Lanvirex.Core.Entity;
 

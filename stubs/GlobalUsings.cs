@@ -1,0 +1,3 @@
+global using Newtonsoft.Json;
+global using SqlSugar;
+global using System.ComponentModel;
