@@ -1,5 +1,7 @@
-// SqlSugar（SqlSugarCore）的替身：只含 Lanvirex.Core 用到的特性、实体信息与查询成员。
+// SqlSugar（SqlSugarCore）的替身：只含 Lanvirex.Core 及其宿主启动用到的特性、实体信息、建表、插入与查询，数据库操作交给 Microsoft.Data.Sqlite（SQLite）。
+using System.Globalization;
 using System.Reflection;
+using Microsoft.Data.Sqlite;
 
 namespace SqlSugar;
 
@@ -126,9 +128,17 @@ public class Navigate : Attribute
 public static class StaticConfig
 {
     /// <summary>
-    /// CodeFirst 大文本类型
+    /// CodeFirst 大文本类型（各数据库的候选类型）
     /// </summary>
-    public const string CodeFirst_BigString = "varcharmax";
+    public const string CodeFirst_BigString = "varcharmax,longtext,text,clob";
+}
+
+/// <summary>
+/// 连接配置
+/// </summary>
+public class ConnectionConfig
+{
+    public string ConnectionString { get; set; }
 }
 
 /// <summary>
@@ -136,15 +146,13 @@ public static class StaticConfig
 /// </summary>
 public class EntityInfo
 {
-    public Type Type { get; set; }
-
     public string DbTableName { get; set; }
 
     public List<EntityColumnInfo> Columns { get; set; }
 }
 
 /// <summary>
-/// 实体列信息
+/// 实体列信息（导航属性为忽略列）
 /// </summary>
 public class EntityColumnInfo
 {
@@ -156,7 +164,15 @@ public class EntityColumnInfo
 
     public Navigate Navigat { get; set; }
 
-    public SugarColumn Column { get; set; }
+    public bool IsPrimarykey { get; set; }
+
+    public bool IsIgnore { get; set; }
+
+    public int Length { get; set; }
+
+    public string DataType { get; set; }
+
+    public string DefaultValue { get; set; }
 }
 
 /// <summary>
@@ -168,26 +184,173 @@ public class EntityMaintenance
     {
         return new EntityInfo
         {
-            Type = type,
             DbTableName = type.GetCustomAttribute<SugarTable>()?.TableName ?? type.Name,
-            Columns = type.GetProperties().Select(p => new EntityColumnInfo
+            Columns = type.GetProperties().Select(p =>
             {
-                PropertyInfo = p,
-                PropertyName = p.Name,
-                UnderType = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType,
-                Navigat = p.GetCustomAttribute<Navigate>(),
-                Column = p.GetCustomAttribute<SugarColumn>()
+                var column = p.GetCustomAttribute<SugarColumn>() ?? new SugarColumn();
+                var navigate = p.GetCustomAttribute<Navigate>();
+                return new EntityColumnInfo
+                {
+                    PropertyInfo = p,
+                    PropertyName = p.Name,
+                    UnderType = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType,
+                    Navigat = navigate,
+                    IsPrimarykey = column.IsPrimaryKey,
+                    IsIgnore = column.IsIgnore || navigate != null,
+                    Length = column.Length,
+                    DataType = column.ColumnDataType,
+                    DefaultValue = column.DefaultValue
+                };
             }).ToList()
         };
     }
 }
 
 /// <summary>
-/// 数据库客户端
+/// 数据库客户端（SQLite，由 Microsoft.Data.Sqlite 承担数据库操作）
 /// </summary>
-public class SqlSugarClient
+public class SqlSugarClient : IDisposable
 {
+    private readonly SqliteConnection _connection;
+
+    public SqlSugarClient(ConnectionConfig config)
+    {
+        _connection = new SqliteConnection(config.ConnectionString);
+        _connection.Open();
+        CodeFirst = new CodeFirstProvider(this);
+    }
+
     public EntityMaintenance EntityMaintenance { get; } = new();
+
+    public CodeFirstProvider CodeFirst { get; }
+
+    public ISugarQueryable<T> Queryable<T>() => new QueryableProvider<T>(this);
+
+    public InsertableProvider<T> Insertable<T>(T insertObj) => Insertable(new List<T> { insertObj });
+
+    public InsertableProvider<T> Insertable<T>(List<T> insertObjs) => new(this, insertObjs);
+
+    public void Dispose() => _connection.Dispose();
+
+    internal int ExecuteCommand(string sql, IEnumerable<object> parameters = null)
+    {
+        using var command = CreateCommand(sql, parameters);
+        return command.ExecuteNonQuery();
+    }
+
+    /// <summary>
+    /// 查询类型的行，可按一列的取值范围筛选
+    /// </summary>
+    internal List<object> Query(Type type, string whereColumn = null, ICollection<object> values = null)
+    {
+        var entityInfo = EntityMaintenance.GetEntityInfo(type);
+        var columns = entityInfo.Columns.Where(u => !u.IsIgnore).ToList();
+        var sql = $"SELECT {string.Join(", ", columns.Select(u => $"\"{u.PropertyName}\""))} FROM \"{entityInfo.DbTableName}\"";
+        if (whereColumn != null)
+            sql += $" WHERE \"{whereColumn}\" IN ({string.Join(", ", values.Select((_, i) => $"@p{i}"))})";
+
+        using var command = CreateCommand(sql, values);
+        using var reader = command.ExecuteReader();
+        var rows = new List<object>();
+        while (reader.Read())
+        {
+            var row = Activator.CreateInstance(type);
+            for (var i = 0; i < columns.Count; i++)
+            {
+                if (reader.IsDBNull(i)) continue;
+                var value = reader.GetValue(i);
+                var underType = columns[i].UnderType;
+                columns[i].PropertyInfo.SetValue(row, underType.IsEnum
+                    ? System.Enum.ToObject(underType, value)
+                    : Convert.ChangeType(value, underType, CultureInfo.InvariantCulture));
+            }
+            rows.Add(row);
+        }
+        return rows;
+    }
+
+    private SqliteCommand CreateCommand(string sql, IEnumerable<object> parameters)
+    {
+        var command = _connection.CreateCommand();
+        command.CommandText = sql;
+        var i = 0;
+        foreach (var value in parameters ?? [])
+            command.Parameters.AddWithValue($"@p{i++}", value is System.Enum ? Convert.ToInt64(value) : value ?? DBNull.Value);
+        return command;
+    }
+}
+
+/// <summary>
+/// CodeFirst：由实体建表
+/// </summary>
+public class CodeFirstProvider
+{
+    private readonly SqlSugarClient _context;
+
+    internal CodeFirstProvider(SqlSugarClient context) => _context = context;
+
+    /// <summary>
+    /// 为每个类型建表及其索引，已有的表保持原样
+    /// </summary>
+    public void InitTables(params Type[] entityTypes)
+    {
+        foreach (var type in entityTypes)
+        {
+            var entityInfo = _context.EntityMaintenance.GetEntityInfo(type);
+            var table = entityInfo.DbTableName;
+            var columns = entityInfo.Columns.Where(u => !u.IsIgnore).ToList();
+            var definitions = columns.Select(u => $"\"{u.PropertyName}\" {GetDbType(u)}{(u.DefaultValue == null ? "" : $" DEFAULT '{u.DefaultValue}'")}").ToList();
+            var keys = columns.Where(u => u.IsPrimarykey).Select(u => $"\"{u.PropertyName}\"").ToList();
+            if (keys.Count > 0) definitions.Add($"PRIMARY KEY ({string.Join(", ", keys)})");
+            _context.ExecuteCommand($"CREATE TABLE IF NOT EXISTS \"{table}\" ({string.Join(", ", definitions)})");
+
+            foreach (var index in type.GetCustomAttributes<SugarIndexAttribute>(true))
+            {
+                var fields = index.IndexFields.Select(u => $"\"{u.Key}\" {(u.Value == OrderByType.Desc ? "DESC" : "ASC")}");
+                _context.ExecuteCommand($"CREATE {(index.IsUnique ? "UNIQUE " : "")}INDEX IF NOT EXISTS \"{index.IndexName.Replace("{table}", table)}\" ON \"{table}\" ({string.Join(", ", fields)})");
+            }
+        }
+    }
+
+    private static string GetDbType(EntityColumnInfo column)
+    {
+        if (column.DataType != null)
+            return column.DataType.Split(',').FirstOrDefault(u => u == "text") ?? column.DataType;
+
+        var type = column.UnderType;
+        if (type == typeof(string)) return column.Length > 0 ? $"varchar({column.Length})" : "text";
+        if (type == typeof(decimal)) return "decimal";
+        if (type == typeof(DateTime)) return "datetime";
+        if (type == typeof(byte[])) return "blob";
+        if (type == typeof(double) || type == typeof(float)) return "real";
+        return "integer";
+    }
+}
+
+/// <summary>
+/// 插入
+/// </summary>
+public class InsertableProvider<T>
+{
+    private readonly SqlSugarClient _context;
+    private readonly List<T> _insertObjs;
+
+    internal InsertableProvider(SqlSugarClient context, List<T> insertObjs)
+    {
+        _context = context;
+        _insertObjs = insertObjs;
+    }
+
+    /// <summary>
+    /// 执行插入，返回插入的行数
+    /// </summary>
+    public int ExecuteCommand()
+    {
+        var entityInfo = _context.EntityMaintenance.GetEntityInfo(typeof(T));
+        var columns = entityInfo.Columns.Where(u => !u.IsIgnore).ToList();
+        var sql = $"INSERT INTO \"{entityInfo.DbTableName}\" ({string.Join(", ", columns.Select(u => $"\"{u.PropertyName}\""))}) VALUES ({string.Join(", ", columns.Select((_, i) => $"@p{i}"))})";
+        return _insertObjs.Sum(row => _context.ExecuteCommand(sql, columns.Select(u => u.PropertyInfo.GetValue(row))));
+    }
 }
 
 /// <summary>
@@ -196,4 +359,18 @@ public class SqlSugarClient
 public interface ISugarQueryable<T>
 {
     SqlSugarClient Context { get; }
+
+    List<T> ToList();
+}
+
+/// <summary>
+/// 查询
+/// </summary>
+public class QueryableProvider<T> : ISugarQueryable<T>
+{
+    internal QueryableProvider(SqlSugarClient context) => Context = context;
+
+    public SqlSugarClient Context { get; }
+
+    public List<T> ToList() => Context.Query(typeof(T)).Cast<T>().ToList();
 }
