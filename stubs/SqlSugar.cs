@@ -1,4 +1,5 @@
-// SqlSugar（SqlSugarCore）的替身：只含 Lanvirex.Core 及其宿主启动用到的特性、实体信息、建表、插入与查询，数据库操作交给 Microsoft.Data.Sqlite（SQLite）。
+// SqlSugar（SqlSugarCore）的替身：只含 Lanvirex.Core 及其宿主启动用到的特性、实体信息、建表、插入与查询（含导航属性的加载），数据库操作交给 Microsoft.Data.Sqlite（SQLite）。
+using System.Collections;
 using System.Globalization;
 using System.Reflection;
 using Microsoft.Data.Sqlite;
@@ -364,13 +365,82 @@ public interface ISugarQueryable<T>
 }
 
 /// <summary>
-/// 查询
+/// 查询：可包含导航属性
 /// </summary>
 public class QueryableProvider<T> : ISugarQueryable<T>
 {
+    private readonly List<string[]> _includes = new();
+
     internal QueryableProvider(SqlSugarClient context) => Context = context;
 
     public SqlSugarClient Context { get; }
 
-    public List<T> ToList() => Context.Query(typeof(T)).Cast<T>().ToList();
+    public ISugarQueryable<T> IncludesByNameString(string navMemberName)
+        => Include(navMemberName);
+
+    public ISugarQueryable<T> IncludesByNameString(string navMemberName, string thenNavMemberName2)
+        => Include(navMemberName, thenNavMemberName2);
+
+    public ISugarQueryable<T> IncludesByNameString(string navMemberName, string thenNavMemberName2, string thenNavMemberName3)
+        => Include(navMemberName, thenNavMemberName2, thenNavMemberName3);
+
+    public ISugarQueryable<T> IncludesByNameString(string navMemberName, string thenNavMemberName2, string thenNavMemberName3, string thenNavMemberName4)
+        => Include(navMemberName, thenNavMemberName2, thenNavMemberName3, thenNavMemberName4);
+
+    public ISugarQueryable<T> IncludesByNameString(string navMemberName, string thenNavMemberName2, string thenNavMemberName3, string thenNavMemberName4, string thenNavMemberName5)
+        => Include(navMemberName, thenNavMemberName2, thenNavMemberName3, thenNavMemberName4, thenNavMemberName5);
+
+    private ISugarQueryable<T> Include(params string[] navMemberNames)
+    {
+        _includes.Add(navMemberNames);
+        return this;
+    }
+
+    /// <summary>
+    /// 查询所有行，并按包含的路径逐级加载导航属性
+    /// </summary>
+    public List<T> ToList()
+    {
+        var list = Context.Query(typeof(T));
+        foreach (var path in _includes)
+        {
+            var (rows, type) = (list, typeof(T));
+            foreach (var navMemberName in path)
+                (rows, type) = LoadNavigation(rows, type, navMemberName);
+        }
+        return list.Cast<T>().ToList();
+    }
+
+    /// <summary>
+    /// 为还未加载的行加载一个导航属性，返回导航到的对象及其类型
+    /// </summary>
+    private (List<object> Rows, Type Type) LoadNavigation(List<object> rows, Type type, string navMemberName)
+    {
+        var entityInfo = Context.EntityMaintenance.GetEntityInfo(type);
+        var nav = entityInfo.Columns.First(u => u.PropertyName == navMemberName);
+        var pending = rows.Where(u => nav.PropertyInfo.GetValue(u) == null).ToList();
+
+        if (nav.Navigat.GetNavigateType() == NavigateType.OneToOne)
+        {
+            var foreignKey = type.GetProperty(nav.Navigat.GetName());
+            var targetKey = Context.EntityMaintenance.GetEntityInfo(nav.UnderType).Columns.First(u => u.IsPrimarykey).PropertyInfo;
+            var targets = Context.Query(nav.UnderType, targetKey.Name, pending.Select(foreignKey.GetValue).Where(u => u != null).Distinct().ToList());
+            foreach (var row in pending)
+                nav.PropertyInfo.SetValue(row, targets.FirstOrDefault(u => Equals(targetKey.GetValue(u), foreignKey.GetValue(row))));
+            return (rows.Select(nav.PropertyInfo.GetValue).Where(u => u != null).ToList(), nav.UnderType);
+        }
+
+        var childType = nav.UnderType.GenericTypeArguments[0];
+        var childKey = childType.GetProperty(nav.Navigat.GetName());
+        var key = entityInfo.Columns.First(u => u.IsPrimarykey).PropertyInfo;
+        var children = Context.Query(childType, childKey.Name, pending.Select(key.GetValue).Distinct().ToList());
+        foreach (var row in pending)
+        {
+            var list = (IList)Activator.CreateInstance(nav.UnderType);
+            foreach (var child in children.Where(u => Equals(childKey.GetValue(u), key.GetValue(row))))
+                list.Add(child);
+            nav.PropertyInfo.SetValue(row, list);
+        }
+        return (rows.SelectMany(u => ((IList)nav.PropertyInfo.GetValue(u)).Cast<object>()).ToList(), childType);
+    }
 }
