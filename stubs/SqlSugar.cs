@@ -262,7 +262,7 @@ public class SqlSugarClient : IDisposable
                 var value = reader.GetValue(i);
                 var underType = columns[i].UnderType;
                 columns[i].PropertyInfo.SetValue(row, underType.IsEnum
-                    ? System.Enum.ToObject(underType, value)
+                    ? Enum.ToObject(underType, value)
                     : Convert.ChangeType(value, underType, CultureInfo.InvariantCulture));
             }
             rows.Add(row);
@@ -276,7 +276,7 @@ public class SqlSugarClient : IDisposable
         command.CommandText = sql;
         var i = 0;
         foreach (var value in parameters ?? [])
-            command.Parameters.AddWithValue($"@p{i++}", value is System.Enum ? Convert.ToInt64(value) : value ?? DBNull.Value);
+            command.Parameters.AddWithValue($"@p{i++}", value ?? DBNull.Value);
         return command;
     }
 }
