@@ -145,10 +145,7 @@ public class SysTenant : EntityBase
 /// </summary>
 public enum YesNoEnum
 {
-    [Description("是")]
     Y = 1,
-
-    [Description("否")]
     N = 2
 }
 
@@ -157,13 +154,8 @@ public enum YesNoEnum
 /// </summary>
 public enum MenuTypeEnum
 {
-    [Description("目录")]
     Dir = 1,
-
-    [Description("菜单")]
     Menu = 2,
-
-    [Description("按钮")]
     Btn = 3
 }
 

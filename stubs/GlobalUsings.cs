@@ -1,3 +1,2 @@
 global using Newtonsoft.Json;
 global using SqlSugar;
-global using System.ComponentModel;
