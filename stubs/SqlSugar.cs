@@ -135,10 +135,21 @@ public static class StaticConfig
 }
 
 /// <summary>
+/// 数据库类型（默认 MySql；本替身只连接 Sqlite）
+/// </summary>
+public enum DbType
+{
+    MySql,
+    Sqlite
+}
+
+/// <summary>
 /// 连接配置
 /// </summary>
 public class ConnectionConfig
 {
+    public DbType DbType { get; set; }
+
     public string ConnectionString { get; set; }
 }
 
@@ -216,6 +227,7 @@ public class SqlSugarClient : IDisposable
 
     public SqlSugarClient(ConnectionConfig config)
     {
+        if (config.DbType != DbType.Sqlite) throw new NotSupportedException($"DbType.{config.DbType}");
         _connection = new SqliteConnection(config.ConnectionString);
         _connection.Open();
         CodeFirst = new CodeFirstProvider(this);

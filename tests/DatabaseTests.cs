@@ -15,7 +15,7 @@ public class DatabaseTests : IDisposable
 
     public DatabaseTests()
     {
-        _db = new SqlSugarClient(new ConnectionConfig { ConnectionString = _connectionString });
+        _db = new SqlSugarClient(new ConnectionConfig { DbType = DbType.Sqlite, ConnectionString = _connectionString });
         SqlSugarSetup.InitTables(_db);
     }
 
@@ -35,6 +35,15 @@ public class DatabaseTests : IDisposable
         var values = new List<string>();
         while (reader.Read()) values.Add(Convert.ToString(reader.GetValue(0)));
         return values;
+    }
+
+    [Fact]
+    public void Program_SeedsTheGivenFile()
+    {
+        var file = new SqliteConnectionStringBuilder(_connectionString).DataSource;
+        typeof(SqlSugarSetup).Assembly.EntryPoint.Invoke(null, [new[] { file }]);
+
+        Assert.Equal(14, Query("SELECT Id FROM SysMenu").Count);
     }
 
     [Fact]
