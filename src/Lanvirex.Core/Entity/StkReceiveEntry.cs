@@ -33,7 +33,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "批号", Length = 100)]
     public string BatchNo { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "BatchNo")]
+    [CustomSerializeFields(false, "Id", "BatchNo")]
     [Navigate(NavigateType.Dynamic, $@"[{{m:""{nameof(BatchNo)}"",c:""{nameof(BdBatchFile.BatchNo)}""}},{{m:""{nameof(MaterialId)}"",c:""{nameof(BdBatchFile.MaterialId)}""}}]")]
     public BdBatchFile BatchFile { get; set; }
 
@@ -55,7 +55,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "库区Id")]
     public long WhAreaId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhAreaId))] public BdWhArea WhArea { get; set; }
 
     /// <summary>
@@ -64,7 +64,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "库位Id")]
     public long WhLocId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhLocId))] public BdWhLoc WhLoc { get; set; }
 
     /// <summary>
@@ -115,7 +115,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "单位Id")]
     public long UnitId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(UnitId))] public BdUnit Unit { get; set; }
 
     /// <summary>
@@ -124,7 +124,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "容器Id")]
     public long? ContainerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "Number")]
+    [CustomSerializeFields(false, "Id", "Number")]
     [Navigate(NavigateType.OneToOne, nameof(ContainerId))] public BdContainer Container { get; set; }
 
     /// <summary>
@@ -133,7 +133,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "货主Id")]
     public long OwnerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(OwnerId))] public BdOwner Owner { get; set; }
 
     /// <summary>
@@ -142,7 +142,7 @@ public class StkReceiveEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "辅助属性值Id")]
     public long? AuxPropValueId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true, "StorageValue")]
+    [CustomSerializeFields(true, "StorageValue")]
     [Navigate(NavigateType.OneToOne, nameof(AuxPropValueId))] public BdAuxPropValue AuxPropValue { get; set; }
 
     /// <summary>

@@ -35,7 +35,7 @@ public class StkStockCount : EsBillEntityBase
     [SugarColumn(ColumnDescription = "仓库Id")]
     public long WarehouseId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WarehouseId))] public BdWarehouse Warehouse { get; set; }
 
     /// <summary>

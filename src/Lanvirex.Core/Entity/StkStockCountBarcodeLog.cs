@@ -45,7 +45,7 @@ public class StkStockCountBarcodeLog : EntityTenant
     [SugarColumn(ColumnDescription = "库区Id")]
     public long WhAreaId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhAreaId))] public BdWhArea WhArea { get; set; }
 
     /// <summary>
@@ -54,7 +54,7 @@ public class StkStockCountBarcodeLog : EntityTenant
     [SugarColumn(ColumnDescription = "库位Id")]
     public long WhLocId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhLocId))] public BdWhLoc WhLoc { get; set; }
 
     /// <summary>

@@ -25,7 +25,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "批号", Length = 100)]
     public string BatchNo { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "BatchNo")]
+    [CustomSerializeFields(false, "Id", "BatchNo")]
     [Navigate(NavigateType.Dynamic, $@"[{{m:""{nameof(BatchNo)}"",c:""{nameof(BdBatchFile.BatchNo)}""}},{{m:""{nameof(MaterialId)}"",c:""{nameof(BdBatchFile.MaterialId)}""}}]")]
     public BdBatchFile BatchFile { get; set; }
 
@@ -47,7 +47,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "库区Id")]
     public long WhAreaId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhAreaId))] public BdWhArea WhArea { get; set; }
 
     /// <summary>
@@ -56,7 +56,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "库位Id")]
     public long WhLocId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhLocId))] public BdWhLoc WhLoc { get; set; }
 
     /// <summary>
@@ -65,7 +65,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "容器Id")]
     public long? ContainerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "Number")]
+    [CustomSerializeFields(false, "Id", "Number")]
     [Navigate(NavigateType.OneToOne, nameof(ContainerId))] public BdContainer Container { get; set; }
 
     /// <summary>
@@ -98,7 +98,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "单位Id")]
     public long UnitId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(UnitId))] public BdUnit Unit { get; set; }
 
     /// <summary>
@@ -107,7 +107,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "货主Id")]
     public long OwnerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(OwnerId))] public BdOwner Owner { get; set; }
 
     /// <summary>
@@ -116,7 +116,7 @@ public class StkStockCountEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "辅助属性值Id")]
     public long? AuxPropValueId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true, "StorageValue")]
+    [CustomSerializeFields(true, "StorageValue")]
     [Navigate(NavigateType.OneToOne, nameof(AuxPropValueId))] public BdAuxPropValue AuxPropValue { get; set; }
 
     /// <summary>

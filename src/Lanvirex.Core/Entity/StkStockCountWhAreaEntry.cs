@@ -15,6 +15,6 @@ public class StkStockCountWhAreaEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "库区Id")]
     public long WhAreaId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WhAreaId))] public BdWhArea WhArea { get; set; }
 }

@@ -33,7 +33,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "批号", Length = 100)]
     public string BatchNo { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "BatchNo")]
+    [CustomSerializeFields(false, "Id", "BatchNo")]
     [Navigate(NavigateType.Dynamic, $@"[{{m:""{nameof(BatchNo)}"",c:""{nameof(BdBatchFile.BatchNo)}""}},{{m:""{nameof(MaterialId)}"",c:""{nameof(BdBatchFile.MaterialId)}""}}]")]
     public BdBatchFile BatchFile { get; set; }
 
@@ -55,7 +55,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "来源库区Id")]
     public long? SrcWhAreaId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(SrcWhAreaId))] public BdWhArea SrcWhArea { get; set; }
 
     /// <summary>
@@ -64,7 +64,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "来源库位Id")]
     public long? SrcWhLocId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(SrcWhLocId))] public BdWhLoc SrcWhLoc { get; set; }
 
     /// <summary>
@@ -73,7 +73,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "来源容器Id")]
     public long? SrcContainerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "Number")]
+    [CustomSerializeFields(false, "Id", "Number")]
     [Navigate(NavigateType.OneToOne, nameof(SrcContainerId))] public BdContainer SrcContainer { get; set; }
 
     /// <summary>
@@ -82,7 +82,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "目标库区Id")]
     public long? DestWhAreaId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(DestWhAreaId))] public BdWhArea DestWhArea { get; set; }
 
     /// <summary>
@@ -91,7 +91,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "目标库位Id")]
     public long? DestWhLocId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(DestWhLocId))] public BdWhLoc DestWhLoc { get; set; }
 
     /// <summary>
@@ -100,7 +100,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "目标容器Id")]
     public long? DestContainerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "Number")]
+    [CustomSerializeFields(false, "Id", "Number")]
     [Navigate(NavigateType.OneToOne, nameof(DestContainerId))] public BdContainer DestContainer { get; set; }
 
     /// <summary>
@@ -127,7 +127,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "单位Id")]
     public long UnitId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(UnitId))] public BdUnit Unit { get; set; }
 
     /// <summary>
@@ -136,7 +136,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "货主Id")]
     public long OwnerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(OwnerId))] public BdOwner Owner { get; set; }
 
     /// <summary>
@@ -145,7 +145,7 @@ public class StkTaskEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "辅助属性值Id")]
     public long? AuxPropValueId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true, "StorageValue")]
+    [CustomSerializeFields(true, "StorageValue")]
     [Navigate(NavigateType.OneToOne, nameof(AuxPropValueId))] public BdAuxPropValue AuxPropValue { get; set; }
 
     /// <summary>

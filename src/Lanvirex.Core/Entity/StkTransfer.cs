@@ -30,7 +30,7 @@ public class StkTransfer : EsBillEntityBase
     [SugarColumn(ColumnDescription = "仓库Id")]
     public long WarehouseId { get; set; }
 
-    [CustomSerializeFieldsAttribute(true)]
+    [CustomSerializeFields(true)]
     [Navigate(NavigateType.OneToOne, nameof(WarehouseId))] public BdWarehouse Warehouse { get; set; }
 
     /// <summary>

@@ -15,7 +15,7 @@ public class StkTransferBarcodeEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "条码档案Id")]
     public long BarcodeId { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, new string[] { "Id", "Barcode", "Status" })]
+    [CustomSerializeFields(false, "Id", "Barcode", "Status")]
     [Navigate(NavigateType.OneToOne, nameof(BarcodeId))] public BdBarcode Barcode { get; set; }
 
     /// <summary>
@@ -24,7 +24,7 @@ public class StkTransferBarcodeEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "容器Id")]
     public long? ContainerId { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "Number")]
+    [CustomSerializeFields(false, "Id", "Number")]
     [Navigate(NavigateType.OneToOne, nameof(ContainerId))] public BdContainer Container { get; set; }
 
     /// <summary>
@@ -42,7 +42,7 @@ public class StkTransferBarcodeEntry : EntryEntityBase
     [SugarColumn(ColumnDescription = "批号", Length = 100)]
     public string BatchNo { get; set; }
 
-    [CustomSerializeFieldsAttribute(false, "Id", "BatchNo")]
+    [CustomSerializeFields(false, "Id", "BatchNo")]
     [Navigate(NavigateType.Dynamic, $@"[{{m:""{nameof(BatchNo)}"",c:""{nameof(BdBatchFile.BatchNo)}""}},{{m:""{nameof(MaterialId)}"",c:""{nameof(BdBatchFile.MaterialId)}""}}]")]
     public BdBatchFile BatchFile { get; set; }
 
