@@ -19,8 +19,6 @@ namespace Lanvirex.Core.Entity
         [SugarColumn(ColumnDescription = "业务状态")]
         public StkInNoticeStatus Status { get; set; }
 
-        // 字段
-
         /// <summary>
         /// 仓库Id
         /// </summary>

@@ -13,8 +13,6 @@ namespace Lanvirex.Core.Entity
         [SugarColumn(ColumnDescription = "单据类型", Length = 80)]
         public string BillType { get; set; }
 
-        // 字段
-
         /// <summary>
         /// 仓库Id
         /// </summary>
