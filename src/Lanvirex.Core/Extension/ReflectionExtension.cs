@@ -31,12 +31,12 @@ public static class ReflectionExtension
     /// 获取特性值
     /// </summary>
     /// <typeparam name="T">特性</typeparam>
-    /// <param name="field">特性属性</param>
+    /// <param name="type">类型</param>
     /// <returns></returns>
-    public static T? GetDescriptionValue<T>(this Type field)
+    public static T? GetDescriptionValue<T>(this Type type)
         where T : Attribute
     {
-        var attributes = field.GetCustomAttributes(typeof(T), false);
+        var attributes = type.GetCustomAttributes(typeof(T), false);
         if (attributes.Length == 0)
         {
             return null;
