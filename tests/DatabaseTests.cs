@@ -55,6 +55,7 @@ public class DatabaseTests : IDisposable
         Assert.Contains("MaterialId", columns);
         Assert.DoesNotContain("Material", columns);
         Assert.DoesNotContain("RelTasks", Query("SELECT name FROM pragma_table_info('StkOutNotice')"));
+        Assert.DoesNotContain("BatchFile", Query("SELECT name FROM pragma_table_info('StkOwnerTransferEntry')"));
         Assert.Equal(["CodeRuleId", "ByValue", "TenantId"], Query("SELECT name FROM pragma_table_info('SysCodeRuleSerial') WHERE pk > 0 ORDER BY pk"));
 
         Assert.Equal(["MaterialId", "BatchNo"], Query("SELECT name FROM pragma_index_info('index_StkInventory_MB')"));

@@ -71,6 +71,7 @@ public class StkOwnerTransferEntry : EsEntryEntityBase
     [SugarColumn(ColumnDescription = "批号", Length = 100)]
     public string? BatchNo { get; set; }
 
+    [Navigate(NavigateType.Dynamic, "[{m:\"BatchNo\",c:\"BatchNo\"},{m:\"MaterialId\",c:\"MaterialId\"}]")]
     [CustomSerializeFields(false, propNames: [nameof(BdBatchFile.Id), nameof(BdBatchFile.BatchNo)])]
     public BdBatchFile? BatchFile { get; set; }
 
